@@ -9,11 +9,14 @@ static class Example
     {
         var soldiers = new[] { new Transform { animation = new Animation() }, new Transform { animation = new Animation() } };
         var script = new SoldierScript { transform = soldiers[0] };
+        var gui = new PlayGUI { transforms = soldiers };
+        gui.GUIContents = Array.ConvertAll("idle0 idle1 idle2 death".Split(' '), text => new GUIContent { text = text });
         string line;
         while ((line = Console.ReadLine()) != null)
         {
-            Input.inputString = line;
+            Input.inputString = GUILayout.clicked = line;
             Call(script, "Update");
+            Call(gui, "OnGUI");
             Console.WriteLine(soldiers[0].animation.playing + " | " + soldiers[1].animation.playing);
         }
     }
